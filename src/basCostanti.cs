@@ -47,8 +47,8 @@ namespace DllModelli2025Dev {
       // the crop box left edge give 48 pixels.
       float x = ((src.X - (float)rect.Left) / 72 * dpiX);
       // PDF y grows upward from the bottom, screen y grows downward, so the offset is taken from
-      // the crop box bottom.
-      float y = (((float)rect.Bottom - src.Y) / 72 * dpiY);
+      // the crop box top.
+      float y = (((float)rect.Top - src.Y) / 72 * dpiY);
       // Negative results are mirrored to positive values.
       if(x<0) x *= -1;
       if(y<0) y *= -1;

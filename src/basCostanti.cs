@@ -42,7 +42,7 @@ namespace DllModelli2025Dev {
     //
     public static PointF ConvertCoordinates(PointF src, PdfPage page, float dpiX = 96, float dpiY = 96) {
       PointF result;
-      var rect = ((PdfPageTreeObject)page).CropBox;
+      var rect = page.CropBox;
       // PDF points are 1/72 inch, so each point becomes dpiX/72 pixels: at 96 dpi, 36 points from
       // the crop box left edge give 48 pixels.
       float x = ((src.X - (float)rect.Left) / 72 * dpiX);

@@ -5,9 +5,7 @@ namespace DevExpress.Pdf {
         public double Top { get; set; }
     }
 
-    public class PdfPageTreeObject {
+    public class PdfPage {
         public PdfRectangle CropBox { get; set; }
     }
-
-    public class PdfPage : PdfPageTreeObject { }
 }
